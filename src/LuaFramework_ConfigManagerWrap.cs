@@ -1,0 +1,8 @@
+public class LuaFramework_ConfigManagerWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(LuaFramework.ConfigManager), typeof(Manager));
+		L.EndClass();
+	}
+}

@@ -1,0 +1,8 @@
+public class UIPanelWrap
+{
+	public static void Register(LuaInterface.LuaState L)
+	{
+		L.BeginClass(typeof(UIPanel), typeof(UIRect));
+		L.EndClass();
+	}
+}
