@@ -156,7 +156,7 @@ namespace LuaInterface
 				case LuaType.Boolean:
 					return l.ToBoolean(pos);
 				case LuaType.Number:
-					return l.IsInteger(pos) ? l.ToInteger(pos) : l.ToNumber(pos);
+					return l.IsInteger(pos) ? (object)l.ToInteger(pos) : l.ToNumber(pos);
 				case LuaType.String:
 					return l.ToString(pos, false);
 				case LuaType.Table:
