@@ -76,7 +76,7 @@ return wrap, class, cache, {__index = index, __call = call, __tostring = tostr, 
 			states[lua.Handle] = this;
 			lua.NewTable();
 			markRef = lua.Ref(LuaRegistry.Index);
-			lua.LoadString(Boot, "tolua");
+			Check(lua.LoadString(Boot, "tolua"));
 			lua.RawGetInteger(LuaRegistry.Index, markRef);
 			PushFunction(Write);
 			PushFunction(ToLua.Index);
