@@ -19,7 +19,7 @@ public class DelegateTests
 				material = UIPanel.OnCreateMaterial(function(widget, mat) return mat end),
 				fail = System.Action(function() error('boom') end),
 			}
-			assert(D.double(21) == 42)
+			assert(D.double(21) == 42 and D.hit({x = 1, y = 0, z = 0}) == true)
 			function Get(name) return D[name] end
 			function Calls() return calls end");
 		T Get<T>(string name) => (T)lua.CallFunction("Get", name)[0];

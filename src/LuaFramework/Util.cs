@@ -41,7 +41,7 @@ namespace LuaFramework
 		// count different numbers drawn from min up to, but not including, max.
 		public static List<int> GetRandomSet(int min, int max, int count)
 		{
-			return Enumerable.Range(min, Math.Max(max - min, 0)).OrderBy(n => random.Next()).Take(count).ToList();
+			return Enumerable.Range(min, max - min).OrderBy(n => random.Next()).Take(count).ToList();
 		}
 
 		// The part of a uid such as "player_1024" after its last '_'.

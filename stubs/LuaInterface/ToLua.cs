@@ -104,7 +104,7 @@ namespace LuaInterface
 				case string s:
 					l.PushString(s);
 					break;
-				case double or float or decimal:
+				case double or float:
 					l.PushNumber(Convert.ToDouble(o));
 					break;
 				case IConvertible when o.GetType().IsPrimitive:
@@ -272,7 +272,11 @@ namespace LuaInterface
 			ParameterInfo[] parameters = d.GetType().GetMethod("Invoke").GetParameters();
 			CheckArgsCount(L, parameters.Length + 1);
 			object[] args = new object[parameters.Length];
-			for (int i = 0; i < args.Length; i++) args[i] = ChangeType(ToVarObject(L, i + 2), parameters[i].ParameterType);
+			for (int i = 0; i < args.Length; i++)
+			{
+				Type type = parameters[i].ParameterType;
+				args[i] = type == typeof(UnityEngine.Vector3) ? ToVector3(L, i + 2) : ChangeType(ToVarObject(L, i + 2), type);
+			}
 			Push(L, d.DynamicInvoke(args));
 			return 1;
 		}

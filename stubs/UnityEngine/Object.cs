@@ -100,7 +100,6 @@ namespace UnityEngine
 		{
 			Component component = (Component)Activator.CreateInstance(componentType);
 			component.gameObject = this;
-			component.name = name;
 			components.Add(component);
 			componentType.GetMethod("Awake", Methods, Type.EmptyTypes)?.Invoke(component, null);
 			return component;
