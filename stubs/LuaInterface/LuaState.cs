@@ -231,11 +231,6 @@ return wrap, class, cache, {__index = index, __call = call, __tostring = tostr, 
 			return results;
 		}
 
-		internal void Push(Lua l, LuaBaseRef value)
-		{
-			l.RawGetInteger(LuaRegistry.Index, value.reference);
-		}
-
 		internal T Ref<T>(Lua l, int pos, Func<LuaState, int, T> make)
 		{
 			l.PushCopy(pos);

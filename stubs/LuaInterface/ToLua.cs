@@ -120,7 +120,7 @@ namespace LuaInterface
 					l.SetField(-2, "z");
 					break;
 				case LuaBaseRef r:
-					LuaState.Get(L).Push(l, r);
+					l.RawGetInteger(LuaRegistry.Index, r.reference);
 					break;
 				default:
 					LuaState.Get(L).PushObject(l, o);
