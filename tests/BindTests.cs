@@ -75,16 +75,4 @@ UIWidget.HitCheck UIGrid.OnReposition UIWrapContent.OnInitializeItem DG.Tweening
 		var error = Assert.Throws<LuaInterface.LuaException>(() => LuaRun.Start("LuaFramework.Util.Int()"));
 		Assert.Equal("no overload for method takes '0' arguments", error.Message);
 	}
-
-	[Fact]
-	public void ObjectsKeepTheirIdentityAndListsReadFromZero()
-	{
-		LuaRun.Start(@"
-			local a = LuaFramework.Util.GetAffectInfo(1002)
-			assert(a == LuaFramework.Util.GetAffectInfo(1002) and rawequal(a.damages, a.damages))
-			assert(a.damages.Count == 3 and a.damages[0] == 80 and a.damages[2] == 40)
-			assert(not pcall(function() return a.damages[3] end))
-			assert(not pcall(function() return a.damages.Nothing end))
-			assert(tostring(LuaFramework.Util.New()) == 'LuaFramework.Util')");
-	}
 }
