@@ -99,6 +99,8 @@ public class SceneTests
 			local ok, err = pcall(Util.CallMethod, 'M', 'nothing')
 			assert(not ok and err == 'no lua function M.nothing', err)
 			function Forget(o) end
+			ok, err = pcall(Util.CallMethod, 'Forget', 'nothing')
+			assert(not ok and err == 'no lua function Forget.nothing', err)
 			function Collect() Util.ClearMemory() return Util.CallMethod('M', 'add', 1, 1)[0] end");
 		WeakReference handed = HandOver(lua);
 		Assert.Equal(2L, lua.CallFunction("Collect")[0]);

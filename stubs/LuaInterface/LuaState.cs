@@ -206,9 +206,12 @@ return wrap, class, cache, {__index = index, __call = call, __tostring = tostr, 
 			lua.PushGlobalTable();
 			foreach (string part in name.Split('.'))
 			{
-				if (lua.Type(-1) != LuaType.Table) break;
-				lua.PushString(part);
-				lua.RawGet(-2);
+				if (lua.Type(-1) == LuaType.Table)
+				{
+					lua.PushString(part);
+					lua.RawGet(-2);
+				}
+				else lua.PushNil();
 			}
 			LuaFunction func = lua.Type(-1) == LuaType.Function ? new LuaFunction(this, lua.Ref(LuaRegistry.Index)) : null;
 			lua.SetTop(top);
