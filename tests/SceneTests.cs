@@ -92,10 +92,15 @@ public class SceneTests
 	{
 		var lua = LuaRun.Start(@"
 			local Util = LuaFramework.Util
-			M = {add = function(a, b) return a + b, 'ok' end}
+			M = {add = function(a, b) return a + b, 'ok' end, sum = function(...) local s = 0 for _, v in ipairs({...}) do s = s + v end return s end}
 			local r = Util.CallMethod('M', 'add', 2, 3)
 			assert(r.Length == 2 and r[0] == 5 and r[1] == 'ok')
 			assert(Util.CallMethod('M', 'add', 0.5, 1)[0] == 1.5)
+			for n = 1, 400 do
+				local args, made = {}, {}
+				for i = 1, n do args[i], made[i] = i, string.rep('x', i) end
+				assert(Util.CallMethod('M', 'sum', table.unpack(args))[0] == n * (n + 1) // 2)
+			end
 			local ok, err = pcall(Util.CallMethod, 'M', 'nothing')
 			assert(not ok and err == 'no lua function M.nothing', err)
 			function Forget(o) end

@@ -37,6 +37,7 @@ namespace LuaInterface
 		{
 			IntPtr L = state.Handle;
 			int top = LuaDLL.lua_gettop(L);
+			if (!LuaDLL.Of(L).CheckStack(args.Length + 1)) throw new LuaException("stack overflow");
 			ToLua.Push(L, this);
 			foreach (object arg in args) ToLua.Push(L, arg);
 			return state.PCall(top, args.Length);
