@@ -58,7 +58,6 @@ public class XDefine_XAffectInfoWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int _CreateXDefine_XAffectInfo(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// lua_gettop is the number of arguments passed to New. Only the zero-argument form
@@ -68,30 +67,28 @@ public class XDefine_XAffectInfoWrap
 			{
 				XDefine.XAffectInfo o = new XDefine.XAffectInfo();
 				ToLua.PushObject(L, o);
-				result = 1;
+				// The returned int is the count of values left on the Lua stack for the caller: 1 for
+				// the new object.
+				return 1;
 			}
 			else
 			{
 				// Any argument at all raises a Lua error rather than being ignored, so New(x)
 				// fails instead of silently making a default record.
-				result = LuaDLL.luaL_throw(L, "invalid arguments to ctor method: XDefine.XAffectInfo.New");
+				return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: XDefine.XAffectInfo.New");
 			}
 		}
 		catch (Exception e)
 		{
 			// The catch turns any managed exception into a Lua error, so it is raised to the
 			// script and does not escape this callback into native code.
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		// The returned int is the count of values left on the Lua stack for the caller: 1 for the
-		// new object.
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetRelationship(IntPtr L)
 	{
-		int result;
 		try
 		{
 			// Exactly one argument, the record itself, is allowed, so scripts must call this with
@@ -105,76 +102,68 @@ public class XDefine_XAffectInfoWrap
 			// This returns the computed value as a plain Lua integer. The relationship property
 			// instead pushes the stored enum value itself.
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetAffectType(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
 			int i = xaffectInfo.GetAffectType();
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetArea(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
 			int i = xaffectInfo.GetArea();
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetWay(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
 			int i = xaffectInfo.GetWay();
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int IsNoneDamage(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
@@ -182,32 +171,29 @@ public class XDefine_XAffectInfoWrap
 			bool b = xaffectInfo.IsNoneDamage();
 			// The result reaches Lua as a real boolean, so it can be tested directly in an if.
 			LuaDLL.lua_pushboolean(L, b);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int Clone(IntPtr L)
 	{
-		int result;
 		try
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
 			XDefine.XAffectInfo xaffectInfo2 = xaffectInfo.Clone();
 			ToLua.PushObject(L, xaffectInfo2);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, null);
+			return LuaDLL.toluaL_exception(L, e, null);
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -216,7 +202,6 @@ public class XDefine_XAffectInfoWrap
 		// obj is declared outside the try so the catch can pass it to toluaL_exception. It is
 		// still null there when the failure came before the object was read.
 		object obj = null;
-		int result;
 		try
 		{
 			// ToObject does no type check. If self is nil or not an XAffectInfo, the cast or the
@@ -225,40 +210,36 @@ public class XDefine_XAffectInfoWrap
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			string s = xaffectInfo.des;
 			LuaDLL.lua_pushstring(L, s);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index des on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index des on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_id(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			int i = xaffectInfo.id;
 			LuaDLL.lua_pushinteger(L, i);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index id on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index id on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_relationship(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -267,100 +248,90 @@ public class XDefine_XAffectInfoWrap
 			// ToLua.Push keeps the enum type on the value. Scripts get the enum, not the integer
 			// that GetRelationship returns.
 			ToLua.Push(L, relationship);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index relationship on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index relationship on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_affectType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			XDefine.XEAffectType affectType = xaffectInfo.affectType;
 			ToLua.Push(L, affectType);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index affectType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index affectType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_area(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			XDefine.AffectArea area = xaffectInfo.area;
 			ToLua.Push(L, area);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index area on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index area on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_targetCount(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			int targetCount = xaffectInfo.targetCount;
 			LuaDLL.lua_pushinteger(L, targetCount);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index targetCount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index targetCount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_way(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			XDefine.XEInfluenceWay way = xaffectInfo.way;
 			ToLua.Push(L, way);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index way on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index way on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_delay(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -369,40 +340,36 @@ public class XDefine_XAffectInfoWrap
 			// Widening float to double is exact, so a read never adds rounding beyond what the
 			// float already holds.
 			LuaDLL.lua_pushnumber(L, (double)delay);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index delay on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index delay on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_interval(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float interval = xaffectInfo.interval;
 			LuaDLL.lua_pushnumber(L, (double)interval);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index interval on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index interval on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_count(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -410,20 +377,18 @@ public class XDefine_XAffectInfoWrap
 			// count is a float field, so scripts may see a fractional value here.
 			float count = xaffectInfo.count;
 			LuaDLL.lua_pushnumber(L, (double)count);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index count on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index count on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_damages(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -432,80 +397,72 @@ public class XDefine_XAffectInfoWrap
 			// The list goes to Lua as List<int> userdata, not as a Lua table. Scripts use the
 			// list's own members to read it.
 			ToLua.PushSealed<List<int>>(L, damages);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index damages on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index damages on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_intervalOfTarger(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float intervalOfTarger = xaffectInfo.intervalOfTarger;
 			LuaDLL.lua_pushnumber(L, (double)intervalOfTarger);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index intervalOfTarger on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index intervalOfTarger on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_sputtering(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float sputtering = xaffectInfo.sputtering;
 			LuaDLL.lua_pushnumber(L, (double)sputtering);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sputtering on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sputtering on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_listTargetInfoId(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			List<int> listTargetInfoId = xaffectInfo.listTargetInfoId;
 			ToLua.PushSealed<List<int>>(L, listTargetInfoId);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index listTargetInfoId on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index listTargetInfoId on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_buffs(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -514,100 +471,90 @@ public class XDefine_XAffectInfoWrap
 			// The buffs list is likewise pushed as List<XSkillBuff> userdata rather than as a
 			// table.
 			ToLua.PushSealed<List<XDefine.XSkillBuff>>(L, buffs);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index buffs on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index buffs on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_bulletID(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			int bulletID = xaffectInfo.bulletID;
 			LuaDLL.lua_pushinteger(L, bulletID);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bulletID on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bulletID on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_lvUpTag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			string lvUpTag = xaffectInfo.lvUpTag;
 			LuaDLL.lua_pushstring(L, lvUpTag);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index lvUpTag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index lvUpTag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_otherTargetBaseID(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			string otherTargetBaseID = xaffectInfo.otherTargetBaseID;
 			LuaDLL.lua_pushstring(L, otherTargetBaseID);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index otherTargetBaseID on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index otherTargetBaseID on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int get_bDone(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			bool bDone = xaffectInfo.bDone;
 			LuaDLL.lua_pushboolean(L, bDone);
-			result = 1;
+			return 1;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bDone on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bDone on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_des(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -616,20 +563,18 @@ public class XDefine_XAffectInfoWrap
 			string des = ToLua.CheckString(L, 2);
 			xaffectInfo.des = des;
 			// A setter returns 0 because it leaves nothing on the stack for the script.
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index des on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index des on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_id(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -638,20 +583,18 @@ public class XDefine_XAffectInfoWrap
 			// the int range gives an unspecified result, because the conversion is unchecked.
 			int id = (int)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.id = id;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index id on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index id on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_relationship(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -660,20 +603,18 @@ public class XDefine_XAffectInfoWrap
 			// anything of another type.
 			XDefine.Relationship relationship = (XDefine.Relationship)ToLua.CheckObject(L, 2, typeof(XDefine.Relationship));
 			xaffectInfo.relationship = relationship;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index relationship on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index relationship on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_affectType(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -681,20 +622,18 @@ public class XDefine_XAffectInfoWrap
 			// The same rule applies: only an XEAffectType value is accepted.
 			XDefine.XEAffectType affectType = (XDefine.XEAffectType)ToLua.CheckObject(L, 2, typeof(XDefine.XEAffectType));
 			xaffectInfo.affectType = affectType;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index affectType on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index affectType on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_area(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -702,20 +641,18 @@ public class XDefine_XAffectInfoWrap
 			// Only an AffectArea value is accepted.
 			XDefine.AffectArea area = (XDefine.AffectArea)ToLua.CheckObject(L, 2, typeof(XDefine.AffectArea));
 			xaffectInfo.area = area;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index area on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index area on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_targetCount(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -723,20 +660,18 @@ public class XDefine_XAffectInfoWrap
 			// The same truncation applies as for id: 3.7 stores 3.
 			int targetCount = (int)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.targetCount = targetCount;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index targetCount on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index targetCount on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_way(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -744,20 +679,18 @@ public class XDefine_XAffectInfoWrap
 			// Only an XEInfluenceWay value is accepted.
 			XDefine.XEInfluenceWay way = (XDefine.XEInfluenceWay)ToLua.CheckObject(L, 2, typeof(XDefine.XEInfluenceWay));
 			xaffectInfo.way = way;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index way on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index way on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_delay(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -767,40 +700,36 @@ public class XDefine_XAffectInfoWrap
 			// allow for this.
 			float delay = (float)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.delay = delay;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index delay on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index delay on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_interval(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float interval = (float)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.interval = interval;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index interval on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index interval on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_count(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -809,20 +738,18 @@ public class XDefine_XAffectInfoWrap
 			// 16777217 stores and reads back 16777216.
 			float count = (float)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.count = count;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index count on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index count on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_damages(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -830,80 +757,72 @@ public class XDefine_XAffectInfoWrap
 			List<int> damages = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
 			// Assignment stores the reference it was given. No copy is made in this method.
 			xaffectInfo.damages = damages;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index damages on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index damages on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_intervalOfTarger(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float intervalOfTarger = (float)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.intervalOfTarger = intervalOfTarger;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index intervalOfTarger on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index intervalOfTarger on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_sputtering(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float sputtering = (float)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.sputtering = sputtering;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index sputtering on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index sputtering on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_listTargetInfoId(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			List<int> listTargetInfoId = (List<int>)ToLua.CheckObject(L, 2, typeof(List<int>));
 			xaffectInfo.listTargetInfoId = listTargetInfoId;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index listTargetInfoId on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index listTargetInfoId on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_buffs(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -911,20 +830,18 @@ public class XDefine_XAffectInfoWrap
 			List<XDefine.XSkillBuff> buffs = (List<XDefine.XSkillBuff>)ToLua.CheckObject(L, 2, typeof(List<XDefine.XSkillBuff>));
 			// The buffs list is stored by reference in the same way.
 			xaffectInfo.buffs = buffs;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index buffs on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index buffs on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_bulletID(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -932,60 +849,54 @@ public class XDefine_XAffectInfoWrap
 			// The same truncation applies: 10.9 stores 10.
 			int bulletID = (int)LuaDLL.luaL_checknumber(L, 2);
 			xaffectInfo.bulletID = bulletID;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bulletID on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bulletID on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_lvUpTag(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			string lvUpTag = ToLua.CheckString(L, 2);
 			xaffectInfo.lvUpTag = lvUpTag;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index lvUpTag on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index lvUpTag on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_otherTargetBaseID(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			string otherTargetBaseID = ToLua.CheckString(L, 2);
 			xaffectInfo.otherTargetBaseID = otherTargetBaseID;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index otherTargetBaseID on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index otherTargetBaseID on a nil value");
 		}
-		return result;
 	}
 
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int set_bDone(IntPtr L)
 	{
 		object obj = null;
-		int result;
 		try
 		{
 			obj = ToLua.ToObject(L, 1);
@@ -994,12 +905,11 @@ public class XDefine_XAffectInfoWrap
 			// left unchanged.
 			bool bDone = LuaDLL.luaL_checkboolean(L, 2);
 			xaffectInfo.bDone = bDone;
-			result = 0;
+			return 0;
 		}
 		catch (Exception e)
 		{
-			result = LuaDLL.toluaL_exception(L, e, obj, "attempt to index bDone on a nil value");
+			return LuaDLL.toluaL_exception(L, e, obj, "attempt to index bDone on a nil value");
 		}
-		return result;
 	}
 }
