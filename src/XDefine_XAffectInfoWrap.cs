@@ -339,7 +339,7 @@ public class XDefine_XAffectInfoWrap
 			float delay = xaffectInfo.delay;
 			// Widening float to double is exact, so a read never adds rounding beyond what the
 			// float already holds.
-			LuaDLL.lua_pushnumber(L, (double)delay);
+			LuaDLL.lua_pushnumber(L, delay);
 			return 1;
 		}
 		catch (Exception e)
@@ -357,7 +357,7 @@ public class XDefine_XAffectInfoWrap
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float interval = xaffectInfo.interval;
-			LuaDLL.lua_pushnumber(L, (double)interval);
+			LuaDLL.lua_pushnumber(L, interval);
 			return 1;
 		}
 		catch (Exception e)
@@ -376,7 +376,7 @@ public class XDefine_XAffectInfoWrap
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			// count is a float field, so scripts may see a fractional value here.
 			float count = xaffectInfo.count;
-			LuaDLL.lua_pushnumber(L, (double)count);
+			LuaDLL.lua_pushnumber(L, count);
 			return 1;
 		}
 		catch (Exception e)
@@ -414,7 +414,7 @@ public class XDefine_XAffectInfoWrap
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float intervalOfTarger = xaffectInfo.intervalOfTarger;
-			LuaDLL.lua_pushnumber(L, (double)intervalOfTarger);
+			LuaDLL.lua_pushnumber(L, intervalOfTarger);
 			return 1;
 		}
 		catch (Exception e)
@@ -432,7 +432,7 @@ public class XDefine_XAffectInfoWrap
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
 			float sputtering = xaffectInfo.sputtering;
-			LuaDLL.lua_pushnumber(L, (double)sputtering);
+			LuaDLL.lua_pushnumber(L, sputtering);
 			return 1;
 		}
 		catch (Exception e)
