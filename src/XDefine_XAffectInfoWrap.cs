@@ -62,8 +62,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			// lua_gettop is the number of arguments passed to New. Only the zero-argument form
 			// builds a record.
-			int num = LuaDLL.lua_gettop(L);
-			if (num == 0)
+			int count = LuaDLL.lua_gettop(L);
+			if (count == 0)
 			{
 				XDefine.XAffectInfo o = new XDefine.XAffectInfo();
 				ToLua.PushObject(L, o);
@@ -98,10 +98,10 @@ public class XDefine_XAffectInfoWrap
 			// CheckObject raises a Lua error when the argument is not an XAffectInfo, unlike the
 			// property accessors, which only cast.
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			int i = xaffectInfo.GetRelationship();
+			int relationship = xaffectInfo.GetRelationship();
 			// This returns the computed value as a plain Lua integer. The relationship property
 			// instead pushes the stored enum value itself.
-			LuaDLL.lua_pushinteger(L, i);
+			LuaDLL.lua_pushinteger(L, relationship);
 			return 1;
 		}
 		catch (Exception e)
@@ -117,8 +117,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			int i = xaffectInfo.GetAffectType();
-			LuaDLL.lua_pushinteger(L, i);
+			int affectType = xaffectInfo.GetAffectType();
+			LuaDLL.lua_pushinteger(L, affectType);
 			return 1;
 		}
 		catch (Exception e)
@@ -134,8 +134,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			int i = xaffectInfo.GetArea();
-			LuaDLL.lua_pushinteger(L, i);
+			int area = xaffectInfo.GetArea();
+			LuaDLL.lua_pushinteger(L, area);
 			return 1;
 		}
 		catch (Exception e)
@@ -151,8 +151,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			int i = xaffectInfo.GetWay();
-			LuaDLL.lua_pushinteger(L, i);
+			int way = xaffectInfo.GetWay();
+			LuaDLL.lua_pushinteger(L, way);
 			return 1;
 		}
 		catch (Exception e)
@@ -168,9 +168,9 @@ public class XDefine_XAffectInfoWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			bool b = xaffectInfo.IsNoneDamage();
+			bool noneDamage = xaffectInfo.IsNoneDamage();
 			// The result reaches Lua as a real boolean, so it can be tested directly in an if.
-			LuaDLL.lua_pushboolean(L, b);
+			LuaDLL.lua_pushboolean(L, noneDamage);
 			return 1;
 		}
 		catch (Exception e)
@@ -186,8 +186,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			ToLua.CheckArgsCount(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)ToLua.CheckObject<XDefine.XAffectInfo>(L, 1);
-			XDefine.XAffectInfo xaffectInfo2 = xaffectInfo.Clone();
-			ToLua.PushObject(L, xaffectInfo2);
+			XDefine.XAffectInfo clone = xaffectInfo.Clone();
+			ToLua.PushObject(L, clone);
 			return 1;
 		}
 		catch (Exception e)
@@ -208,8 +208,8 @@ public class XDefine_XAffectInfoWrap
 			// field read throws, and the catch reports it with the nil-value message below.
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
-			string s = xaffectInfo.des;
-			LuaDLL.lua_pushstring(L, s);
+			string des = xaffectInfo.des;
+			LuaDLL.lua_pushstring(L, des);
 			return 1;
 		}
 		catch (Exception e)
@@ -226,8 +226,8 @@ public class XDefine_XAffectInfoWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			XDefine.XAffectInfo xaffectInfo = (XDefine.XAffectInfo)obj;
-			int i = xaffectInfo.id;
-			LuaDLL.lua_pushinteger(L, i);
+			int id = xaffectInfo.id;
+			LuaDLL.lua_pushinteger(L, id);
 			return 1;
 		}
 		catch (Exception e)
