@@ -61,9 +61,9 @@ namespace LuaFramework
 			return Child(go.transform, subnode);
 		}
 
-		public static GameObject Child(Transform go, string subnode)
+		public static GameObject Child(Transform transform, string subnode)
 		{
-			return go.Find(subnode)?.gameObject;
+			return transform.Find(subnode)?.gameObject;
 		}
 
 		public static GameObject Peer(GameObject go, string subnode)
@@ -71,9 +71,9 @@ namespace LuaFramework
 			return Peer(go.transform, subnode);
 		}
 
-		public static GameObject Peer(Transform go, string subnode)
+		public static GameObject Peer(Transform transform, string subnode)
 		{
-			return go.parent?.Find(subnode)?.gameObject;
+			return transform.parent?.Find(subnode)?.gameObject;
 		}
 
 		public static string md5(string source)
@@ -91,9 +91,9 @@ namespace LuaFramework
 			return new FileInfo(file).Length;
 		}
 
-		public static void ClearChild(Transform go)
+		public static void ClearChild(Transform transform)
 		{
-			for (int i = go.childCount - 1; i >= 0; i--) UnityEngine.Object.Destroy(go.GetChild(i).gameObject);
+			for (int i = transform.childCount - 1; i >= 0; i--) UnityEngine.Object.Destroy(transform.GetChild(i).gameObject);
 		}
 
 		public static void ClearMemory()
@@ -134,9 +134,9 @@ namespace LuaFramework
 		}
 
 		// Adds the component whose type is named by its namespace and class name.
-		public static Component AddComponent(GameObject go, string assembly, string classname)
+		public static Component AddComponent(GameObject go, string nameSpace, string classname)
 		{
-			return go.AddComponent(Type.GetType(assembly + "." + classname, true));
+			return go.AddComponent(Type.GetType(nameSpace + "." + classname, true));
 		}
 
 		public static GameObject LoadPrefab(string name)
@@ -166,9 +166,9 @@ namespace LuaFramework
 			return BitConverter.ToUInt16(bytes, offset);
 		}
 
-		public static void SetActive(Transform go, bool active)
+		public static void SetActive(Transform transform, bool active)
 		{
-			go.gameObject.SetActive(active);
+			transform.gameObject.SetActive(active);
 		}
 
 		public static void SetActive(GameObject go, bool active)
@@ -176,9 +176,9 @@ namespace LuaFramework
 			go.SetActive(active);
 		}
 
-		public static void SetActive(Component go, bool active)
+		public static void SetActive(Component component, bool active)
 		{
-			go.gameObject.SetActive(active);
+			component.gameObject.SetActive(active);
 		}
 
 		public static Vector3 WorldToScreenPoint(Vector3 pos)
@@ -201,9 +201,9 @@ namespace LuaFramework
 			return Vector3.Distance(a, b);
 		}
 
-		public static void Translate(Transform go, Vector3 direction, float speed)
+		public static void Translate(Transform transform, Vector3 direction, float speed)
 		{
-			go.Translate(direction * speed);
+			transform.Translate(direction * speed);
 		}
 
 		public static float GetAngle(Vector3 a, Vector3 b)
